@@ -4,6 +4,7 @@
 // service, the listener, the manager itself) goes through JavaVM.Invoke, so C# overrides are reached.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Jvm;
 
@@ -12,12 +13,19 @@ namespace ScannerSdk {
 	/// <summary>The app's context on the device: it binds the scanner service when it is made.</summary>
 	[JniName ("android/content/Context")]
 	public class Context : JavaObject {
+		/// <summary>The setting that names the app's files folder.</summary>
+		public const string FilesDirSetting = "ANDROID_FILES_DIR";
+
 		internal readonly IAIDLServiceStub Service;
 
 		public Context ()
 		{
 			Service = ScannerService.Bind ();
 		}
+
+		/// <summary>The app's files folder: the setting's, else "files" beside the app.</summary>
+		internal static string FilesDir
+			=> Environment.GetEnvironmentVariable (FilesDirSetting) is { Length: > 0 } dir ? dir : Path.Combine (AppContext.BaseDirectory, "files");
 	}
 
 	[JniName ("com/prisavio/scannersdk/BarcodeManager")]
@@ -25,6 +33,9 @@ namespace ScannerSdk {
 		const string IAIDLeventCallback = "(Lcom/prisavio/scannerserver/IAIDLeventCallback;)V";
 
 		public static JavaObject mAIDLService;
+		public static readonly JavaUri CONTENT_URI = SettingsProvider.CONTENT_URI;
+		public static readonly JavaUri mCONTENT_URI = SettingsProvider.CONTENT_URI;
+		public static JavaHashMap mMap;
 		static Context context;
 
 		public JavaObject mAIDLeventCallback;
@@ -119,6 +130,66 @@ namespace ScannerSdk {
 		{
 			var parcel = Service ("getBarcodeDataEx", "()Lcom/prisavio/scannerserver/BarcodeDataParcel;");
 			return (BarcodeDataEx) (parcel == null ? null : JavaVM.Invoke (parcel, "toBarcodeDataEx", "()Lcom/prisavio/scannersdk/BarcodeDataEx;"));
+		}
+
+		/// <summary>
+		/// Fills mMap with PropertyID field name to value, both as strings, for every PropertyID
+		/// field: the values from the service's getMap, the order from MyComparator.
+		/// </summary>
+		public static void updateMap ()
+		{
+			var values = (JavaHashMap) Service ("getMap", "()Ljava/util/Map;");
+			var fields = JavaVM.FindClass ("com/prisavio/scannersdk/PropertyID").getFields ().Where (f => f.IsStatic).ToList ();
+			var comparator = new MyComparator ();
+			fields.Sort ((a, b) => (int) JavaVM.Invoke (comparator, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", a, b));
+			var map = new JavaHashMap ();
+			foreach (var f in fields)
+				map.put (f.getName (), values?.get (f.getInt (null).ToString ()));
+			mMap = map;
+		}
+
+		public static JavaHashMap getMap () => mMap;
+
+		public virtual int backupCurrentAllSettings (string outPutFile)
+		{
+			updateMap ();
+			return XmlProvider.createXML (mMap, outPutFile);
+		}
+
+		/// <summary>Sets each property that the file names, by its type: 0, or -1 when there is no such file.</summary>
+		public virtual int restoreCurrentAllSettings (string iuPutFile)
+		{
+			var saved = XmlProvider.parser (iuPutFile);
+			if (saved == null)
+				return -1;
+			var cls = JavaVM.FindClass ("com/prisavio/scannersdk/PropertyID");
+			var ids = cls.getFields ().Where (f => f.IsStatic).ToDictionary (f => f.getName (), f => f.getInt (null));
+			var settings = new AllSettings ();
+			foreach (var e in saved.Entries) {
+				if (!(e.Key is string name) || !ids.TryGetValue (name, out var id))
+					continue;
+				var value = e.Value as string ?? "";
+				if (settings.getPropertyType (id) == 1)
+					Service ("setpropertyStr", "(ILjava/lang/String;)V", id, value);
+				else if (int.TryParse (value, out var number))
+					Service ("setproperty_directly", "(II)V", id, number);
+			}
+			return 0;
+		}
+
+		/// <summary>A cursor over the settings provider: one row a property, its id, name and value.</summary>
+		public static JavaMatrixCursor getCursor () => SettingsProvider.query (mCONTENT_URI);
+
+		/// <summary>Orders two PropertyID fields by value, then by name.</summary>
+		[JniName ("com/prisavio/scannersdk/BarcodeManager$MyComparator")]
+		public class MyComparator : JavaObject {
+			public MyComparator () { }
+
+			public int compare (JavaField o1, JavaField o2)
+			{
+				int byValue = o1.getInt (null).CompareTo (o2.getInt (null));
+				return byValue != 0 ? byValue : string.CompareOrdinal (o1.getName (), o2.getName ());
+			}
 		}
 
 		/// <summary>The manager's own callback: the service's events become listener calls.</summary>

@@ -36,7 +36,7 @@ namespace ClassLibrary1.Tests {
 			Heard.Events.Clear ();
 		}
 
-		public void Dispose ()
+		public virtual void Dispose ()
 		{
 			Manager.ResetAllSymbologies ();
 			Manager.Setproperty_directly (PropertyID.ScankeyEnable, 1);
