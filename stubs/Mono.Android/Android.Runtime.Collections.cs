@@ -26,9 +26,15 @@ namespace Android.Runtime {
 				return IntPtr.Zero;
 			if (dictionary is JavaDictionary java)
 				return JNIEnv.ToLocalJniHandle (java);
+			return NewMap (dictionary.Cast<DictionaryEntry> ().Select (e => (e.Key, e.Value)));
+		}
+
+		/// <summary>A local reference to a new Java HashMap of the entries.</summary>
+		internal static IntPtr NewMap (IEnumerable<(object key, object value)> entries)
+		{
 			var map = new JavaHashMap ();
-			foreach (DictionaryEntry e in dictionary)
-				map.Entries [JNIEnv.ToJava (e.Key)] = JNIEnv.ToJava (e.Value);
+			foreach (var (key, value) in entries)
+				map.Entries [JNIEnv.ToJava (key)] = JNIEnv.ToJava (value);
 			return JavaVM.NewRef (map);
 		}
 
@@ -80,10 +86,7 @@ namespace Android.Runtime {
 				return IntPtr.Zero;
 			if (dictionary is JavaDictionary java)
 				return JNIEnv.ToLocalJniHandle (java);
-			var map = new JavaHashMap ();
-			foreach (var e in dictionary)
-				map.Entries [JNIEnv.ToJava (e.Key)] = JNIEnv.ToJava (e.Value);
-			return JavaVM.NewRef (map);
+			return NewMap (dictionary.Select (e => ((object) e.Key, (object) e.Value)));
 		}
 
 		public V this [K key] {

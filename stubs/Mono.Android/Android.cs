@@ -29,8 +29,26 @@ namespace Android.OS {
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 
-	[Register ("android/os/Parcelable$Creator", "", "")]
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public interface IParcelableCreator : IJavaObject {
+		Java.Lang.Object CreateFromParcel (Parcel source);
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable$Creator", typeof (IParcelableCreatorInvoker));
+
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe Java.Lang.Object CreateFromParcel (Parcel source)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (source == null ? IntPtr.Zero : source.Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", this, __args);
+			return GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
@@ -38,9 +56,60 @@ namespace Android.OS {
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	/// <summary>A container of values written and read in one order, as a binder call carries them.</summary>
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed class Parcel : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
+
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public static unsafe Parcel Obtain ()
+			=> GetObject<Parcel> (_members.StaticMethods.InvokeObjectMethod ("obtain.()Landroid/os/Parcel;", null).Handle, JniHandleOwnership.TransferLocalRef);
+
+		unsafe void Call (string encodedMember, JniArgumentValue value)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = value;
+			_members.InstanceMethods.InvokeVirtualVoidMethod (encodedMember, this, __args);
+		}
+
+		unsafe IntPtr Read (string encodedMember) => _members.InstanceMethods.InvokeVirtualObjectMethod (encodedMember, this, null).Handle;
+
+		/// <summary>The position, counted in values written, where the next read or write goes.</summary>
+		public void SetDataPosition (int pos) => Call ("setDataPosition.(I)V", new JniArgumentValue (pos));
+
+		public unsafe void Recycle () => _members.InstanceMethods.InvokeVirtualVoidMethod ("recycle.()V", this, null);
+
+		public void WriteInt (int val) => Call ("writeInt.(I)V", new JniArgumentValue (val));
+
+		public unsafe int ReadInt () => _members.InstanceMethods.InvokeVirtualInt32Method ("readInt.()I", this, null);
+
+		public void WriteString (string val) => CallWithLocal ("writeString.(Ljava/lang/String;)V", JNIEnv.NewString (val));
+
+		public string ReadString () => JNIEnv.GetString (Read ("readString.()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+
+		public void WriteByteArray (byte [] b) => CallWithLocal ("writeByteArray.([B)V", JNIEnv.NewArray (b));
+
+		public byte [] CreateByteArray () => (byte []) JNIEnv.GetArray (Read ("createByteArray.()[B"), JniHandleOwnership.TransferLocalRef, typeof (byte));
+
+		public void WriteIntArray (int [] val) => CallWithLocal ("writeIntArray.([I)V", JNIEnv.NewArray (val));
+
+		public int [] CreateIntArray () => (int []) JNIEnv.GetArray (Read ("createIntArray.()[I"), JniHandleOwnership.TransferLocalRef, typeof (int));
+
+		public void WriteInterfaceToken (string interfaceName) => CallWithLocal ("writeInterfaceToken.(Ljava/lang/String;)V", JNIEnv.NewString (interfaceName));
+
+		public void EnforceInterface (string interfaceName) => CallWithLocal ("enforceInterface.(Ljava/lang/String;)V", JNIEnv.NewString (interfaceName));
+
+		void CallWithLocal (string encodedMember, IntPtr value)
+		{
+			try {
+				Call (encodedMember, new JniArgumentValue (value));
+			} finally {
+				JNIEnv.DeleteLocalRef (value);
+			}
+		}
 	}
 }
 
@@ -153,6 +222,64 @@ namespace Jvm {
 	[JniName ("android/os/Binder")]
 	public class JavaBinder : JavaObject {
 		public JavaBinder () { }
+	}
+
+	/// <summary>
+	/// android.os.Parcel: the values in the order written; a position counts values, not bytes.
+	/// Arrays are copied in and out, as a parcel holds their bytes.
+	/// </summary>
+	[JniName ("android/os/Parcel")]
+	public sealed class JavaParcel : JavaObject {
+		readonly List<object> values = new List<object> ();
+		int position;
+
+		JavaParcel () { }
+
+		public static JavaParcel obtain () => new JavaParcel ();
+
+		public void setDataPosition (int pos) => position = pos;
+
+		public void recycle ()
+		{
+			values.Clear ();
+			position = 0;
+		}
+
+		void Write (object value)
+		{
+			if (position < values.Count)
+				values [position] = value;
+			else
+				values.Add (value);
+			position++;
+		}
+
+		object Read ()
+		{
+			if (position >= values.Count)
+				throw new JavaException ("android/os/BadParcelableException", $"read at {position} past the end of {values.Count} values");
+			return values [position++];
+		}
+
+		public void writeInt (int val) => Write (val);
+		public int readInt () => (int) Read ();
+		public void writeString (string val) => Write (val);
+		public string readString () => (string) Read ();
+		public void writeByteArray (byte [] b) => Write (b?.Clone ());
+		public byte [] createByteArray () => (byte []) ((byte []) Read ())?.Clone ();
+		public void writeIntArray (int [] val) => Write (val?.Clone ());
+		public int [] createIntArray () => (int []) ((int []) Read ())?.Clone ();
+		public void writeStrongBinder (JavaObject val) => Write (val);
+		public JavaObject readStrongBinder () => (JavaObject) Read ();
+		public void writeMap (JavaHashMap val) => Write (val);
+		public void writeInterfaceToken (string interfaceName) => Write (interfaceName);
+
+		public void enforceInterface (string interfaceName)
+		{
+			var token = Read () as string;
+			if (token != interfaceName)
+				throw new JavaException ("java/lang/SecurityException", $"Binder invocation to an incorrect interface: {token} is not {interfaceName}");
+		}
 	}
 
 	[JniName ("android/net/Uri")]

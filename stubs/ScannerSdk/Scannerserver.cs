@@ -1,6 +1,7 @@
 // Stand-in: the Java side of the scanner service's AIDL classes (com.prisavio.scannerserver), part of the
 // small working replacement for the SDK's jar; run by the stand-in Java VM of stubs/Mono.Android.
 using System;
+using System.Collections.Generic;
 using Jvm;
 
 namespace ScannerSdk {
@@ -33,6 +34,74 @@ namespace ScannerSdk {
 		public virtual void unregisterClient (JavaObject callback) => throw Abstract ("unregisterClient");
 		public virtual BarcodeDataParcel getBarcodeDataEx () => throw Abstract ("getBarcodeDataEx");
 		public virtual JavaHashMap getMap () => throw Abstract ("getMap");
+
+		public const string DESCRIPTOR = "com.prisavio.scannerserver.IAIDLService";
+		public const int FIRST_CALL_TRANSACTION = 1;
+
+		// IAIDLService's methods in its declaration order: a call's code is FIRST_CALL_TRANSACTION
+		// plus the index here.
+		static readonly (string name, string signature) [] methods = {
+			("getBarcodeDataEx", "()Lcom/prisavio/scannerserver/BarcodeDataParcel;"),
+			("getMap", "()Ljava/util/Map;"),
+			("Deinit", "()V"),
+			("Init", "()V"),
+			("StartDecode", "()V"),
+			("StartTriger", "()V"),
+			("StopDecode", "()V"),
+			("StopTriger", "()V"),
+			("force_original", "(Z)V"),
+			("getproperty_directly", "(I)I"),
+			("registerClient", "(Lcom/prisavio/scannerserver/IAIDLeventCallback;)V"),
+			("setproperty", "(II)V"),
+			("setpropertyStr", "(ILjava/lang/String;)V"),
+			("setproperty_directly", "(II)V"),
+			("takeSnapshot", "(IIII)I"),
+			("unregisterClient", "(Lcom/prisavio/scannerserver/IAIDLeventCallback;)V"),
+		};
+
+		/// <summary>
+		/// Runs a call that a client wrote into data (the interface token, then the arguments) on this
+		/// service, and writes its result into reply; false for an unknown code.
+		/// </summary>
+		public virtual bool onTransact (int code, JavaParcel data, JavaParcel reply, int flags)
+		{
+			int index = code - FIRST_CALL_TRANSACTION;
+			if (index < 0 || index >= methods.Length)
+				return false;
+			var (name, signature) = methods [index];
+			data.enforceInterface (DESCRIPTOR);
+			var args = new List<object> ();
+			for (int i = 1; signature [i] != ')'; i++) {
+				int end = signature [i] == 'L' ? signature.IndexOf (';', i) : i;
+				args.Add (signature.Substring (i, end - i + 1) switch {
+					"I" => data.readInt (),
+					"Z" => data.readInt () != 0,
+					"Ljava/lang/String;" => data.readString (),
+					_ => data.readStrongBinder (),
+				});
+				i = end;
+			}
+			var result = JavaVM.Invoke (this, name, signature, args.ToArray ());
+			switch (result) {
+			case int number:
+				reply?.writeInt (number);
+				break;
+			case BarcodeDataParcel parcel:
+				reply?.writeInt (1);
+				if (reply != null)
+					parcel.writeToParcel (reply, PARCELABLE_WRITE_RETURN_VALUE);
+				break;
+			case JavaHashMap map:
+				reply?.writeMap (map);
+				break;
+			case null when JavaVM.ReturnKind (signature) == 'L':
+				reply?.writeInt (0);
+				break;
+			}
+			return true;
+		}
+
+		const int PARCELABLE_WRITE_RETURN_VALUE = 1;
 	}
 
 	/// <summary>The client side of the service's events: a Binder whose methods the client implements.</summary>
@@ -85,6 +154,52 @@ namespace ScannerSdk {
 			mImageType = imageType;
 			mImageRaw = imageRaw;
 			mImageRawLength = imageRaw?.Length ?? 0;
+		}
+
+		public static readonly JavaObject CREATOR = new Creator ();
+
+		public int describeContents () => 0;
+
+		/// <summary>Every field, in the order that readFromParcel reads them.</summary>
+		public void writeToParcel (JavaParcel @out, int flags)
+		{
+			@out.writeString (mResult);
+			@out.writeInt (mId);
+			@out.writeByteArray (mRaw);
+			@out.writeInt (mRawLength);
+			@out.writeIntArray (mSymbolAreaX);
+			@out.writeIntArray (mSymbolAreaY);
+			@out.writeInt (mMivanixId);
+			@out.writeString (mAimId);
+			@out.writeInt (mImageType);
+			@out.writeByteArray (mImageRaw);
+			@out.writeInt (mImageRawLength);
+		}
+
+		public void readFromParcel (JavaParcel @in)
+		{
+			mResult = @in.readString ();
+			mId = @in.readInt ();
+			mRaw = @in.createByteArray ();
+			mRawLength = @in.readInt ();
+			mSymbolAreaX = @in.createIntArray ();
+			mSymbolAreaY = @in.createIntArray ();
+			mMivanixId = @in.readInt ();
+			mAimId = @in.readString ();
+			mImageType = @in.readInt ();
+			mImageRaw = @in.createByteArray ();
+			mImageRawLength = @in.readInt ();
+		}
+
+		/// <summary>CREATOR: makes a BarcodeDataParcel from a Parcel.</summary>
+		[JniName ("com/prisavio/scannerserver/BarcodeDataParcel$1")]
+		sealed class Creator : JavaObject {
+			public JavaObject createFromParcel (JavaParcel source)
+			{
+				var parcel = new BarcodeDataParcel ();
+				parcel.readFromParcel (source);
+				return parcel;
+			}
 		}
 
 		public BarcodeData toBarcodeData () => new BarcodeData (mResult, mId, mRaw);
