@@ -321,9 +321,9 @@ namespace Jvm {
 			return rows [position] [column];
 		}
 
-		public int getInt (int column) => Value (column) switch { int i => i, JavaInteger i => i.intValue (), var v => int.Parse (v?.ToString () ?? "0") };
+		public int getInt (int column) => Value (column) is int i ? i : int.Parse (getString (column) ?? "0");
 
-		public string getString (int column) => Value (column) switch { null => null, JavaObject o => o.toString (), var v => v.ToString () };
+		public string getString (int column) => Value (column)?.ToString ();
 
 		public void close () => rows.Clear ();
 	}

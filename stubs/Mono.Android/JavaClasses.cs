@@ -116,7 +116,7 @@ namespace Jvm {
 
 		public object get (object obj) => read (IsStatic ? null : obj);
 
-		public int getInt (object obj) => get (obj) is JavaInteger boxed ? boxed.intValue () : (int) get (obj);
+		public int getInt (object obj) => (int) get (obj);
 
 		public void set (object obj, object value)
 		{

@@ -162,14 +162,12 @@ namespace ScannerSdk {
 			var saved = XmlProvider.parser (iuPutFile);
 			if (saved == null)
 				return -1;
-			var cls = JavaVM.FindClass ("com/prisavio/scannersdk/PropertyID");
-			var ids = cls.getFields ().Where (f => f.IsStatic).ToDictionary (f => f.getName (), f => f.getInt (null));
-			var settings = new AllSettings ();
+			var ids = Defaults.Names.ToDictionary (p => p.Value, p => p.Key);
 			foreach (var e in saved.Entries) {
 				if (!(e.Key is string name) || !ids.TryGetValue (name, out var id))
 					continue;
 				var value = e.Value as string ?? "";
-				if (settings.getPropertyType (id) == 1)
+				if (Defaults.IsString (id))
 					Service ("setpropertyStr", "(ILjava/lang/String;)V", id, value);
 				else if (int.TryParse (value, out var number))
 					Service ("setproperty_directly", "(II)V", id, number);
