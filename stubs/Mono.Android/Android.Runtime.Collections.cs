@@ -26,7 +26,8 @@ namespace Android.Runtime {
 				return IntPtr.Zero;
 			if (dictionary is JavaDictionary java)
 				return JNIEnv.ToLocalJniHandle (java);
-			return NewMap (dictionary.Cast<DictionaryEntry> ().Select (e => (e.Key, e.Value)));
+			// Through Keys: a generic Dictionary enumerates KeyValuePairs, not DictionaryEntries.
+			return NewMap (dictionary.Keys.Cast<object> ().Select (key => (key, dictionary [key])));
 		}
 
 		/// <summary>A local reference to a new Java HashMap of the entries.</summary>

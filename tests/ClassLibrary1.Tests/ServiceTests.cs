@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Android.Content;
 using Android.OS;
@@ -18,7 +19,7 @@ namespace ClassLibrary1.Tests {
 		public IAIDLeventCallback Client;
 
 		public override BarcodeDataParcel BarcodeDataEx => null;
-		public override IDictionary Map => new Dictionary<string, string> ();
+		public override IDictionary Map => Properties.ToDictionary (p => p.Key.ToString (), p => p.Value.ToString ());
 		public override void Deinit () => Calls.Add ("Deinit");
 		public override void Init () => Calls.Add ("Init");
 		public override void StartDecode () => Calls.Add ("StartDecode");
@@ -96,6 +97,8 @@ namespace ClassLibrary1.Tests {
 			manager.Init ();
 			manager.Setproperty_directly (PropertyID.AimerMode, 4);
 			Assert.Equal (4, manager.Getproperty_directly (PropertyID.AimerMode));
+			BarcodeManager.UpdateMap ();
+			Assert.Equal ("4", BarcodeManager.Map ["AIMER_MODE"]);
 			Assert.Equal (new [] { "RegisterClient", "Init" }, service.Calls);
 			Assert.Same (service, AIDLServiceStub.AsInterface (service.AsBinder ()));
 			Assert.Same (service, BarcodeManager.IAIDLService);
