@@ -269,7 +269,6 @@ namespace Jvm {
 		public byte [] createByteArray () => (byte []) ((byte []) Read ())?.Clone ();
 		public void writeIntArray (int [] val) => Write (val?.Clone ());
 		public int [] createIntArray () => (int []) ((int []) Read ())?.Clone ();
-		public void writeStrongBinder (JavaObject val) => Write (val);
 		public JavaObject readStrongBinder () => (JavaObject) Read ();
 		public void writeMap (JavaHashMap val) => Write (val);
 		public void writeInterfaceToken (string interfaceName) => Write (interfaceName);

@@ -63,7 +63,7 @@ namespace Java.Interop {
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -142,9 +142,7 @@ namespace Java.Interop {
 		}
 
 		public sealed class JniInstanceFields {
-			readonly JniPeerMembers members;
-
-			internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
+			internal JniInstanceFields () { }
 
 			static JavaField Field (string encodedMember, object self) => JavaVM.ClassOf (self).FindField (Split (encodedMember).name);
 

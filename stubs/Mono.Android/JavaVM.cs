@@ -241,8 +241,6 @@ namespace Jvm {
 		/// </summary>
 		public static object Invoke (object target, string name, string signature, params object [] args)
 		{
-			if (target == null)
-				throw new JavaException ("java/lang/NullPointerException", $"{name}{signature} on a null object");
 			if (target is JavaObject java && java.Peer != null) {
 				var handler = ManagedHandler (java.Peer.GetType (), name, signature);
 				if (handler != null)
