@@ -19,7 +19,7 @@ namespace Com.Prisavio.Scannersdk
         {
             // A subclass activated from Java arrives with a handle already set; creating a second
             // Java instance here would orphan that one.
-            if (Handle != (IntPtr)0)
+            if (Handle != IntPtr.Zero)
                 return;
             // Start and finish must bracket SetHandle so the new Java object is bound to this
             // managed instance before any Java-side callback can reach it.
@@ -27,7 +27,7 @@ namespace Com.Prisavio.Scannersdk
             // TransferLocalRef hands the local reference to this peer, which promotes it and frees
             // the local one.
             SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", (IJavaPeerable)this, null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
         /// <summary>
@@ -47,10 +47,10 @@ namespace Com.Prisavio.Scannersdk
             {
                 // The lookup key is name plus JNI signature; it must match the Java method exactly
                 // or the call fails at run time.
-                JniObjectReference _ = _members.InstanceMethods.InvokeVirtualObjectMethod("getSupportProperty.()Ljava/util/List;", this, null);
+                JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getSupportProperty.()Ljava/util/List;", this, null);
                 // The wrapper takes ownership of the returned local reference; a null result from
                 // Java gives a null list.
-                return JavaList<Integer>.FromJniHandle(_.Handle, JniHandleOwnership.TransferLocalRef);
+                return JavaList<Integer>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -64,10 +64,10 @@ namespace Com.Prisavio.Scannersdk
             // outlives the method.
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(propertyId);
-            JniObjectReference _ = _members.InstanceMethods.InvokeVirtualObjectMethod("getDefaultStrValue.(I)Ljava/lang/String;", this, __args);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getDefaultStrValue.(I)Ljava/lang/String;", this, __args);
             // Takes ownership of the returned local reference and frees it after copying; a null
             // Java string becomes null.
-            return JNIEnv.GetString(_.Handle, JniHandleOwnership.TransferLocalRef);
+            return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
 
@@ -120,8 +120,8 @@ namespace Com.Prisavio.Scannersdk
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(propertyId);
-            JniObjectReference _ = _members.InstanceMethods.InvokeVirtualObjectMethod("getStrValue.(I)Ljava/lang/String;", this, __args);
-            return JNIEnv.GetString(_.Handle, JniHandleOwnership.TransferLocalRef);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getStrValue.(I)Ljava/lang/String;", this, __args);
+            return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         private static Delegate cb_getValue_I;

@@ -16,7 +16,7 @@ namespace Com.Prisavio.Scannersdk
         public unsafe BarcodeData(string res, int id) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Already bound when activated from Java, so no second Java object is created.
-            if (Handle != (IntPtr)0)
+            if (Handle != IntPtr.Zero)
                 return;
             IntPtr native_res = JNIEnv.NewString(res);
             try
@@ -28,7 +28,7 @@ namespace Com.Prisavio.Scannersdk
                 // before any callback from its constructor.
                 JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;I)V", GetType(), __args);
                 SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;I)V", (IJavaPeerable)this, __args);
+                _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;I)V", this, __args);
             }
             finally
             {
@@ -39,7 +39,7 @@ namespace Com.Prisavio.Scannersdk
         [Register(".ctor", "(Ljava/lang/String;I[B)V", "")]
         public unsafe BarcodeData(string res, int id, byte[] raw) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            if (Handle != (IntPtr)0)
+            if (Handle != IntPtr.Zero)
                 return;
             IntPtr native_res = JNIEnv.NewString(res);
             // A new Java byte array is filled with a copy of raw; null stays a null reference.
@@ -52,7 +52,7 @@ namespace Com.Prisavio.Scannersdk
                 __args[2] = new JniArgumentValue(native_raw);
                 JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;I[B)V", GetType(), __args);
                 SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;I[B)V", (IJavaPeerable)this, __args);
+                _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;I[B)V", this, __args);
             }
             finally
             {
@@ -88,9 +88,9 @@ namespace Com.Prisavio.Scannersdk
             [Register("getText", "()Ljava/lang/String;", "GetGetTextHandler")]
             get
             {
-                JniObjectReference _ = _members.InstanceMethods.InvokeVirtualObjectMethod("getText.()Ljava/lang/String;", this, null);
+                JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getText.()Ljava/lang/String;", this, null);
                 // A null Java string becomes null; the local reference is freed after copying.
-                return JNIEnv.GetString(_.Handle, JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -101,8 +101,8 @@ namespace Com.Prisavio.Scannersdk
         {
             // Each call copies the whole Java array into a new managed array, so cache it instead
             // of calling it repeatedly.
-            JniObjectReference _ = _members.InstanceMethods.InvokeVirtualObjectMethod("getRawData.()[B", this, null);
-            return (byte[])JNIEnv.GetArray(_.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getRawData.()[B", this, null);
+            return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
         }
 
         internal static IntPtr class_ref
