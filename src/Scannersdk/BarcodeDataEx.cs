@@ -398,9 +398,7 @@ namespace Com.Prisavio.Scannersdk
 
         static IntPtr n_GetSymbolAreaX(IntPtr jnienv, IntPtr native__this)
         {
-            // The symbol area getters already return int arrays, so this cast has no effect at run
-            // time.
-            return JNIEnv.NewArray((int[])Java.Lang.Object.GetObject<Com.Prisavio.Scannersdk.BarcodeDataEx>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetSymbolAreaX());
+            return JNIEnv.NewArray(Java.Lang.Object.GetObject<Com.Prisavio.Scannersdk.BarcodeDataEx>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetSymbolAreaX());
         }
 #pragma warning restore 0169
 
@@ -424,7 +422,7 @@ namespace Com.Prisavio.Scannersdk
 
         static IntPtr n_GetSymbolAreaY(IntPtr jnienv, IntPtr native__this)
         {
-            return JNIEnv.NewArray((int[])Java.Lang.Object.GetObject<Com.Prisavio.Scannersdk.BarcodeDataEx>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetSymbolAreaY());
+            return JNIEnv.NewArray(Java.Lang.Object.GetObject<Com.Prisavio.Scannersdk.BarcodeDataEx>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetSymbolAreaY());
         }
 #pragma warning restore 0169
 
