@@ -47,13 +47,13 @@ namespace Com.Prisavio.Scannerserver
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("mAimId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
 					// The setter copies the string into a new local reference and frees it
 					// afterwards; the field keeps its own reference to the Java string.
-					_members.InstanceFields.SetValue ("mAimId.Ljava/lang/String;", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mAimId.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -179,11 +179,11 @@ namespace Com.Prisavio.Scannerserver
 				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("mImageRaw.[B", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mImageRaw.[B", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mImageRaw.[B", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -228,11 +228,11 @@ namespace Com.Prisavio.Scannerserver
 				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("mRaw.[B", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mRaw.[B", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mRaw.[B", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -257,11 +257,11 @@ namespace Com.Prisavio.Scannerserver
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("mResult.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("mResult.Ljava/lang/String;", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mResult.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -272,11 +272,11 @@ namespace Com.Prisavio.Scannerserver
 				return global::Android.Runtime.JavaArray<int>.FromJniHandle (_members.InstanceFields.GetObjectValue ("mSymbolAreaX.[I", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = global::Android.Runtime.JavaArray<int>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaArray<int>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mSymbolAreaX.[I", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mSymbolAreaX.[I", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -287,11 +287,11 @@ namespace Com.Prisavio.Scannerserver
 				return global::Android.Runtime.JavaArray<int>.FromJniHandle (_members.InstanceFields.GetObjectValue ("mSymbolAreaY.[I", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __jniarraystr = global::Android.Runtime.JavaArray<int>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaArray<int>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mSymbolAreaY.[I", this, new JniObjectReference (__jniarraystr));
+					_members.InstanceFields.SetValue ("mSymbolAreaY.[I", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__jniarraystr);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
