@@ -556,28 +556,28 @@ namespace Com.Prisavio.Scannersdk {
 			return cb_restoreCurrentAllSettings_Ljava_lang_String_;
 		}
 
-		static int n_RestoreCurrentAllSettings_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iuPutFile)
+		static int n_RestoreCurrentAllSettings_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_inPutFile)
 		{
 			global::Com.Prisavio.Scannersdk.BarcodeManager __this = global::Java.Lang.Object.GetObject<global::Com.Prisavio.Scannersdk.BarcodeManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? iuPutFile = JNIEnv.GetString (native_iuPutFile, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.RestoreCurrentAllSettings (iuPutFile);
+			string? inPutFile = JNIEnv.GetString (native_inPutFile, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.RestoreCurrentAllSettings (inPutFile);
 			return __ret;
 		}
 
 		[Register ("restoreCurrentAllSettings", "(Ljava/lang/String;)I", "GetRestoreCurrentAllSettings_Ljava_lang_String_Handler")]
-		public virtual unsafe int RestoreCurrentAllSettings (string? iuPutFile)
+		public virtual unsafe int RestoreCurrentAllSettings (string? inPutFile)
 		{
 			const string __id = "restoreCurrentAllSettings.(Ljava/lang/String;)I";
 			// Same ownership rule as the backup call: the local reference made here is always
 			// deleted in the finally block.
-			IntPtr native_iuPutFile = JNIEnv.NewString (iuPutFile);
+			IntPtr native_inPutFile = JNIEnv.NewString (inPutFile);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_iuPutFile);
+				__args [0] = new JniArgumentValue (native_inPutFile);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (native_iuPutFile);
+				JNIEnv.DeleteLocalRef (native_inPutFile);
 			}
 		}
 
