@@ -157,9 +157,9 @@ namespace ScannerSdk {
 		}
 
 		/// <summary>Sets each property that the file names, by its type: 0, or -1 when there is no such file.</summary>
-		public virtual int restoreCurrentAllSettings (string iuPutFile)
+		public virtual int restoreCurrentAllSettings (string inPutFile)
 		{
-			var saved = XmlProvider.parser (iuPutFile);
+			var saved = XmlProvider.parser (inPutFile);
 			if (saved == null)
 				return -1;
 			var ids = Defaults.Names.ToDictionary (p => p.Value, p => p.Key);
